@@ -1,6 +1,5 @@
 using System;
 using System.Iec61131Lib;
-using System.Timers;
 using Infrastructure.Interfaces;
 
 namespace ProConOS_eCLR
